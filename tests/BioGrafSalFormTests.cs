@@ -1,0 +1,83 @@
+using System.Windows.Forms;
+using Xunit;
+using static MaxiBioWindowsApplication.Tests.FormHjaelper;
+
+namespace MaxiBioWindowsApplication.Tests
+{
+    public class BioGrafSalFormTests
+    {
+        static Biograf LandsbyBio()
+        {
+            MaxiBioFasade.OpretMaxiBioMedTestData();
+            return MaxiBioFasade.GetMaxiBioObjektet().FindBiograf("Landsby");
+        }
+
+        static BioGrafSalForm VistForm(Biograf biograf)
+        {
+            BioGrafSalForm form = new BioGrafSalForm(biograf, null);
+            form.Show();
+            return form;
+        }
+
+        static void Udfyld(Form form, string navn, bool thx, string pladser)
+        {
+            Kontrol<TextBox>(form, "txtSalnavn").Text = navn;
+            Kontrol<CheckBox>(form, "chkThx").Checked = thx;
+            Kontrol<TextBox>(form, "txtAntalpladser").Text = pladser;
+        }
+
+        [Fact]
+        public void OpretSal_OpretterSalen_SomBliverDenAktuelle()
+        {
+            Biograf biograf = LandsbyBio();
+            using (BioGrafSalForm form = VistForm(biograf))
+            {
+                Udfyld(form, "Sal 3", true, "40");
+                Kontrol<Button>(form, "btnOpretSal").PerformClick();
+                Assert.Equal("Sal 3; thx; 40", biograf.HentAlleBiografsale()[2].ToString());
+
+                Udfyld(form, "Sal 3", false, "45");
+                Kontrol<Button>(form, "BtnRetSal").PerformClick();
+                Assert.Equal("Sal 3;45", biograf.HentAlleBiografsale()[2].ToString());
+            }
+        }
+
+        [Fact]
+        public void FindSal_UdfylderFelterne_OgEnMisserSigerDet()
+        {
+            using (BioGrafSalForm form = VistForm(LandsbyBio()))
+            {
+                Udfyld(form, "sal", false, "");
+                Kontrol<Button>(form, "btnFindSal").PerformClick();
+                Assert.Equal("Sal 1", Kontrol<TextBox>(form, "txtSalnavn").Text);
+                Assert.Equal("30", Kontrol<TextBox>(form, "txtAntalpladser").Text);
+                Assert.True(Kontrol<CheckBox>(form, "chkThx").Checked);
+
+                Kontrol<TextBox>(form, "txtSalnavn").Text = "Kælder";
+                Assert.Equal("Sal findes ikke", Besked(() => Kontrol<Button>(form, "btnFindSal").PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void RetSal_RetterDenFundneSal_OgKræverEnSal()
+        {
+            Biograf biograf = LandsbyBio();
+            using (BioGrafSalForm form = VistForm(biograf))
+            {
+                Assert.Equal("Find først en sal", Besked(() => Kontrol<Button>(form, "BtnRetSal").PerformClick()));
+
+                Udfyld(form, "Sal 2", false, "");
+                Kontrol<Button>(form, "btnFindSal").PerformClick();
+                Udfyld(form, "Lille sal", true, "16");
+                Kontrol<Button>(form, "BtnRetSal").PerformClick();
+                Assert.Equal("Lille sal; thx; 16", biograf.HentAlleBiografsale()[1].ToString());
+
+                // A miss after a hit leaves no current auditorium, so Ret edits nothing.
+                Kontrol<TextBox>(form, "txtSalnavn").Text = "Kælder";
+                Besked(() => Kontrol<Button>(form, "btnFindSal").PerformClick());
+                Assert.Equal("Find først en sal", Besked(() => Kontrol<Button>(form, "BtnRetSal").PerformClick()));
+                Assert.Equal("Lille sal; thx; 16", biograf.HentAlleBiografsale()[1].ToString());
+            }
+        }
+    }
+}

@@ -97,12 +97,14 @@ namespace MaxiBioWindowsApplication
             this.tomMaxiBioToolStripMenuItem.Name = "tomMaxiBioToolStripMenuItem";
             this.tomMaxiBioToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.tomMaxiBioToolStripMenuItem.Text = "Tom MaxiBio";
+            this.tomMaxiBioToolStripMenuItem.Click += new System.EventHandler(this.tomMaxiBioToolStripMenuItem_Click);
             // 
             // opretMaxiBioMedTestdataToolStripMenuItem
             // 
             this.opretMaxiBioMedTestdataToolStripMenuItem.Name = "opretMaxiBioMedTestdataToolStripMenuItem";
             this.opretMaxiBioMedTestdataToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.opretMaxiBioMedTestdataToolStripMenuItem.Text = "Opret MaxiBio med testdata";
+            this.opretMaxiBioMedTestdataToolStripMenuItem.Click += new System.EventHandler(this.opretMaxiBioMedTestdataToolStripMenuItem_Click);
             // 
             // biografToolStripMenuItem
             // 
@@ -188,6 +190,21 @@ namespace MaxiBioWindowsApplication
         {
             BiografForm nyForm = new BiografForm(aktuelMaxiBio, null);
             nyForm.ShowDialog();
+        }
+
+        private void tomMaxiBioToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The façade replaces its object, so the new one is fetched again.
+            MaxiBioFasade.OpretTomMaxiBio();
+            aktuelMaxiBio = MaxiBioFasade.GetMaxiBioObjektet();
+            fyldBiografListBox();
+        }
+
+        private void opretMaxiBioMedTestdataToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MaxiBioFasade.OpretMaxiBioMedTestData();
+            aktuelMaxiBio = MaxiBioFasade.GetMaxiBioObjektet();
+            fyldBiografListBox();
         }
 
         private void startListeMedBiograferToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -21,7 +22,9 @@ namespace MaxiBioWindowsApplication.Tests
 
         public static ToolStripItem MenuPunkt(Form form, string navn)
         {
-            return form.MainMenuStrip.Items.Find(navn, true)[0];
+            return form.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+                .SelectMany(punkt => new[] { punkt }.Concat(punkt.DropDownItems.Cast<ToolStripMenuItem>()))
+                .First(punkt => punkt.Name == navn);
         }
 
         public static T Felt<T>(object objekt, string navn)

@@ -12,6 +12,16 @@ namespace MaxiBioWindowsApplication.Tests
             return Kontrol<ListBox>(form, "lbxBiografer").Items.Cast<object>().Select(b => b.ToString()).ToArray();
         }
 
+        static void OpretBiografIFormular(MaxiBioMainForm form, string navn)
+        {
+            Dialoger(() => Kontrol<Button>(form, "btnTilBigrafForm").PerformClick(), biografForm =>
+            {
+                Assert.Equal("", Kontrol<TextBox>(biografForm, "txtBiografnavn").Text);
+                Kontrol<TextBox>(biografForm, "txtBiografnavn").Text = navn;
+                Kontrol<Button>(biografForm, "btnOpretBiograf").PerformClick();
+            });
+        }
+
         [Fact]
         public void Start_ListerTestdatasBiografer()
         {
@@ -28,17 +38,43 @@ namespace MaxiBioWindowsApplication.Tests
             using (MaxiBioMainForm form = new MaxiBioMainForm())
             {
                 form.Show();
-                Dialoger(() => Kontrol<Button>(form, "btnTilBigrafForm").PerformClick(), biografForm =>
-                {
-                    Assert.Equal("", Kontrol<TextBox>(biografForm, "txtBiografnavn").Text);
-                    Kontrol<TextBox>(biografForm, "txtBiografnavn").Text = "Ny Bio";
-                    Kontrol<Button>(biografForm, "btnOpretBiograf").PerformClick();
-                });
+                OpretBiografIFormular(form, "Ny Bio");
                 Assert.Equal(3, Listet(form).Length);
 
                 Kontrol<Button>(form, "btnFyldBiografListBox").PerformClick();
 
                 Assert.Equal(new[] { "Mega Bio", "Landsby Bio", "Fønix Bio", "Ny Bio" }, Listet(form));
+            }
+        }
+
+        [Fact]
+        public void TomMaxiBio_TømmerListen_OgNyeBiograferListesAlene()
+        {
+            using (MaxiBioMainForm form = new MaxiBioMainForm())
+            {
+                form.Show();
+                MenuPunkt(form, "tomMaxiBioToolStripMenuItem").PerformClick();
+                Assert.Empty(Listet(form));
+
+                OpretBiografIFormular(form, "Ny Bio");
+                Kontrol<Button>(form, "btnFyldBiografListBox").PerformClick();
+                Assert.Equal(new[] { "Ny Bio" }, Listet(form));
+            }
+        }
+
+        [Fact]
+        public void OpretMaxiBioMedTestdata_ListerTestdataIgen_UdenBiograferOprettetFør()
+        {
+            using (MaxiBioMainForm form = new MaxiBioMainForm())
+            {
+                form.Show();
+                OpretBiografIFormular(form, "Ny Bio");
+                Kontrol<Button>(form, "btnFyldBiografListBox").PerformClick();
+                Assert.Equal(4, Listet(form).Length);
+
+                MenuPunkt(form, "opretMaxiBioMedTestdataToolStripMenuItem").PerformClick();
+
+                Assert.Equal(new[] { "Mega Bio", "Landsby Bio", "Fønix Bio" }, Listet(form));
             }
         }
 

@@ -16,6 +16,7 @@ namespace MaxiBioWindowsApplication
         private ToolStripMenuItem tomMaxiBioToolStripMenuItem;
         private ToolStripMenuItem opretMaxiBioMedTestdataToolStripMenuItem;
         private ToolStripMenuItem biografToolStripMenuItem;
+        private ToolStripMenuItem filmToolStripMenuItem;
         private ToolStripMenuItem startListeMedBiograferToolStripMenuItem;
         MaxiBio aktuelMaxiBio;
 
@@ -38,6 +39,7 @@ namespace MaxiBioWindowsApplication
             this.tomMaxiBioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opretMaxiBioMedTestdataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.biografToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.filmToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.startListeMedBiograferToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -76,6 +78,7 @@ namespace MaxiBioWindowsApplication
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.biografToolStripMenuItem,
+            this.filmToolStripMenuItem,
             this.startListeMedBiograferToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -112,6 +115,13 @@ namespace MaxiBioWindowsApplication
             this.biografToolStripMenuItem.Size = new System.Drawing.Size(53, 20);
             this.biografToolStripMenuItem.Text = "Biograf";
             this.biografToolStripMenuItem.Click += new System.EventHandler(this.biografToolStripMenuItem_Click);
+            // 
+            // filmToolStripMenuItem
+            // 
+            this.filmToolStripMenuItem.Name = "filmToolStripMenuItem";
+            this.filmToolStripMenuItem.Size = new System.Drawing.Size(41, 20);
+            this.filmToolStripMenuItem.Text = "Film";
+            this.filmToolStripMenuItem.Click += new System.EventHandler(this.filmToolStripMenuItem_Click);
             // 
             // startListeMedBiograferToolStripMenuItem
             // 
@@ -189,6 +199,12 @@ namespace MaxiBioWindowsApplication
         private void biografToolStripMenuItem_Click(object sender, EventArgs e)
         {
             BiografForm nyForm = new BiografForm(aktuelMaxiBio, null);
+            nyForm.ShowDialog();
+        }
+
+        private void filmToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FilmForm nyForm = new FilmForm();
             nyForm.ShowDialog();
         }
 

@@ -91,6 +91,17 @@ namespace MaxiBioWindowsApplication.Tests
         }
 
         [Fact]
+        public void FilmMenu_AabnerFilmFormen()
+        {
+            using (MaxiBioMainForm form = new MaxiBioMainForm())
+            {
+                form.Show();
+                var dialoger = Dialoger(() => MenuPunkt(form, "filmToolStripMenuItem").PerformClick());
+                Assert.IsType<FilmForm>(Assert.Single(dialoger));
+            }
+        }
+
+        [Fact]
         public void ValgIListen_AabnerBiografMedSale()
         {
             using (MaxiBioMainForm form = new MaxiBioMainForm())

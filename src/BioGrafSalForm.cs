@@ -18,6 +18,7 @@ namespace MaxiBioWindowsApplication
         Button btnOpretSal;
         Label label3;
         TextBox txtBiografnavn;
+        Button btnTilForestillinger;
         Biograf aktuelBiograf;
         Biografsal aktuelBiografsal;
 
@@ -42,6 +43,7 @@ namespace MaxiBioWindowsApplication
             this.btnOpretSal = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.txtBiografnavn = new System.Windows.Forms.TextBox();
+            this.btnTilForestillinger = new System.Windows.Forms.Button();
             this.panBiografsal.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -149,11 +151,22 @@ namespace MaxiBioWindowsApplication
             this.txtBiografnavn.Size = new System.Drawing.Size(150, 20);
             this.txtBiografnavn.TabIndex = 7;
             // 
+            // btnTilForestillinger
+            // 
+            this.btnTilForestillinger.Location = new System.Drawing.Point(32, 150);
+            this.btnTilForestillinger.Name = "btnTilForestillinger";
+            this.btnTilForestillinger.Size = new System.Drawing.Size(119, 23);
+            this.btnTilForestillinger.TabIndex = 8;
+            this.btnTilForestillinger.Text = "Til forestillinger";
+            this.btnTilForestillinger.UseVisualStyleBackColor = true;
+            this.btnTilForestillinger.Click += new System.EventHandler(this.btnTilForestillinger_Click);
+            // 
             // BioGrafSalForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(489, 273);
+            this.Controls.Add(this.btnTilForestillinger);
             this.Controls.Add(this.txtBiografnavn);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.panBiografsal);
@@ -246,6 +259,12 @@ namespace MaxiBioWindowsApplication
             aktuelBiografsal.AntalPladser = nyAntalpladser;
             }
             
+        }
+
+        private void btnTilForestillinger_Click(object sender, EventArgs e)
+        {
+            ForestillingForm fForm = new ForestillingForm(aktuelBiografsal, null);
+            fForm.ShowDialog();
         }
     }
 }

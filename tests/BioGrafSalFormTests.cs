@@ -79,5 +79,24 @@ namespace MaxiBioWindowsApplication.Tests
                 Assert.Equal("Lille sal; thx; 16", biograf.HentAlleBiografsale()[1].ToString());
             }
         }
+
+        [Fact]
+        public void TilForestillinger_AabnerForestillingFormPaaDenAktuelleSal()
+        {
+            Biograf biograf = LandsbyBio();
+            using (BioGrafSalForm form = VistForm(biograf))
+            {
+                Udfyld(form, "Sal 1", false, "");
+                Kontrol<Button>(form, "btnFindSal").PerformClick();
+                var dialoger = Dialoger(() => Kontrol<Button>(form, "btnTilForestillinger").PerformClick(), forestillingForm =>
+                {
+                    Kontrol<TextBox>(forestillingForm, "txtDato").Text = "20071013";
+                    Kontrol<TextBox>(forestillingForm, "txtTidspunkt").Text = "2000";
+                    Kontrol<Button>(forestillingForm, "btnOpretForestilling").PerformClick();
+                });
+                Assert.IsType<ForestillingForm>(Assert.Single(dialoger));
+                Assert.Equal("20071013;2000", biograf.FindBiografsal("Sal 1").HentAlleForestillinger()[2].ToString());
+            }
+        }
     }
 }

@@ -8,8 +8,7 @@ namespace MaxiBioWindowsApplication.Tests
     {
         static Biograf LandsbyBio()
         {
-            MaxiBioFasade.OpretMaxiBioMedTestData();
-            return MaxiBioFasade.GetMaxiBioObjektet().FindBiograf("Landsby");
+            return TestData().FindBiograf("Landsby");
         }
 
         static BioGrafSalForm VistForm(Biograf biograf)

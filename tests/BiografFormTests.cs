@@ -7,12 +7,6 @@ namespace MaxiBioWindowsApplication.Tests
 {
     public class BiografFormTests
     {
-        static MaxiBio TestData()
-        {
-            MaxiBioFasade.OpretMaxiBioMedTestData();
-            return MaxiBioFasade.GetMaxiBioObjektet();
-        }
-
         static BiografForm VistForm(MaxiBio maxiBio, Biograf biograf, string navn)
         {
             BiografForm form = new BiografForm(maxiBio, biograf);

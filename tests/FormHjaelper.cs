@@ -15,6 +15,15 @@ namespace MaxiBioWindowsApplication.Tests
     /// </summary>
     static class FormHjaelper
     {
+        /// <summary>
+        /// The façade's MaxiBio with the test data, made anew as the main form makes it.
+        /// </summary>
+        public static MaxiBio TestData()
+        {
+            MaxiBioFasade.OpretMaxiBioMedTestData();
+            return MaxiBioFasade.GetMaxiBioObjektet();
+        }
+
         public static T Kontrol<T>(Control form, string navn) where T : Control
         {
             return (T)form.Controls.Find(navn, true)[0];

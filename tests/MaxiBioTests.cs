@@ -1,16 +1,11 @@
 using System.Linq;
 using Xunit;
+using static MaxiBioWindowsApplication.Tests.FormHjaelper;
 
 namespace MaxiBioWindowsApplication.Tests
 {
     public class MaxiBioTests
     {
-        static MaxiBio TestData()
-        {
-            MaxiBioFasade.OpretMaxiBioMedTestData();
-            return MaxiBioFasade.GetMaxiBioObjektet();
-        }
-
         static string[] Tekster(Forestilling[] forestillinger)
         {
             return forestillinger.Select(f => f.ToString()).ToArray();

@@ -207,17 +207,30 @@ namespace MaxiBioWindowsApplication
 
         private void btnOpretSal_Click(object sender, EventArgs e)
         {
+            if (aktuelBiograf == null)
+            {
+                MessageBox.Show("Find først en biograf");
+                return;
+            }
             string nyNavn = txtSalnavn.Text;
-            int nyAntalpladser = int.Parse(txtAntalpladser.Text);
+            if (!int.TryParse(txtAntalpladser.Text, out int nyAntalpladser))
+            {
+                MessageBox.Show("Antal pladser skal være et tal");
+                return;
+            }
             bool nyThx = chkThx.Checked;
 
-            // Throws a NullReferenceException when the form was opened without a cinema. The new
-            // auditorium becomes current, so Ret edits it right away.
+            // The new auditorium becomes current, so Ret edits it right away.
             aktuelBiografsal = aktuelBiograf.OpretBiografsal(nyNavn, nyThx, nyAntalpladser);
         }
 
         private void btnFindSal_Click(object sender, EventArgs e)
         {
+            if (aktuelBiograf == null)
+            {
+                MessageBox.Show("Find først en biograf");
+                return;
+            }
             string søgNavn = txtSalnavn.Text;
 
 
@@ -249,7 +262,11 @@ namespace MaxiBioWindowsApplication
             {
                 string nyNavn = txtSalnavn.Text;
             // Parsed before any field is set, so bad input changes nothing.
-            int nyAntalpladser = int.Parse(txtAntalpladser.Text);
+            if (!int.TryParse(txtAntalpladser.Text, out int nyAntalpladser))
+            {
+                MessageBox.Show("Antal pladser skal være et tal");
+                return;
+            }
             bool nyThx = chkThx.Checked;
 
             // Changes the shared object directly, so the cinema's list shows the new name without
@@ -263,6 +280,11 @@ namespace MaxiBioWindowsApplication
 
         private void btnTilForestillinger_Click(object sender, EventArgs e)
         {
+            if (aktuelBiografsal == null)
+            {
+                MessageBox.Show("Find først en sal");
+                return;
+            }
             ForestillingForm fForm = new ForestillingForm(aktuelBiografsal, null);
             fForm.ShowDialog();
         }

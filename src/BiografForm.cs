@@ -48,7 +48,11 @@ namespace MaxiBioWindowsApplication
 
             aktuelBiograf = aktuelMaxiBio.FindBiograf(biografnavn);
             if (aktuelBiograf == null)
+            {
+                // No cinema is current after a miss, so the previous cinema's rooms go too.
+                lbxBiografsale.Items.Clear();
                 MessageBox.Show("Biograf findes ikke");
+            }
             else
             {
                 fyldBiografsalListBox();
@@ -79,8 +83,12 @@ namespace MaxiBioWindowsApplication
         private void lbxBiografsale_SelectedIndexChanged(object sender, EventArgs e)
         {
             Biografsal aktuelBiografsal = lbxBiografsale.SelectedItem as Biografsal;
-            BioGrafSalForm bsForm = new BioGrafSalForm(aktuelBiograf, aktuelBiografsal);
-            bsForm.ShowDialog();
+            // Clearing the list clears the selection too; then no room is chosen and no form opens.
+            if (aktuelBiografsal != null)
+            {
+                BioGrafSalForm bsForm = new BioGrafSalForm(aktuelBiograf, aktuelBiografsal);
+                bsForm.ShowDialog();
+            }
         }
     }
 }

@@ -23,8 +23,12 @@ namespace MaxiBioWindowsApplication
             string titel = txtFilmTitel.Text;
             string genre = txtFilmGenre.Text;
             bool thx = chkFilmThx.Checked;
-            // int.Parse throws on empty or non-numeric text, so no film is added.
-            int varighed = int.Parse(txtFilmVarighed.Text);
+            // Empty or non-numeric text is reported, and no film is added.
+            if (!int.TryParse(txtFilmVarighed.Text, out int varighed))
+            {
+                MessageBox.Show("Varighed skal være et tal");
+                return;
+            }
             string skuespillere = txtFilmSkuespillere.Text;
             string resume = txtFilmResume.Text;
             aktuelFilm = aktuelMaxibio.OpretFilm(titel, genre, skuespillere, resume, varighed, thx);
@@ -49,7 +53,11 @@ namespace MaxiBioWindowsApplication
             string genre = txtFilmGenre.Text;
             bool thx = chkFilmThx.Checked;
             // Parsed before any assignment, so a bad duration leaves the film unchanged.
-            int varighed = int.Parse(txtFilmVarighed.Text);
+            if (!int.TryParse(txtFilmVarighed.Text, out int varighed))
+            {
+                MessageBox.Show("Varighed skal være et tal");
+                return;
+            }
             string skuespillere = txtFilmSkuespillere.Text;
             string resume = txtFilmResume.Text;
             // The found object itself is edited, so MaxiBio's list sees the change directly.

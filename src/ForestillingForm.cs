@@ -42,10 +42,12 @@ namespace MaxiBioWindowsApplication
         /// </summary>
         private void btnOpretForestilling_Click(object sender, EventArgs e)
         {
-            // int.Parse throws on empty or non-numeric text, so both boxes must hold whole numbers
-            // before any button is used.
-            int dato = int.Parse(txtDato.Text);
-            int tidspunkt = int.Parse(txtTidspunkt.Text);
+            // Empty or non-numeric text in either box is reported, and nothing is created.
+            if (!int.TryParse(txtDato.Text, out int dato) || !int.TryParse(txtTidspunkt.Text, out int tidspunkt))
+            {
+                MessageBox.Show("Dato og tidspunkt skal være tal");
+                return;
+            }
 
             aktuelForestilling = aktuelBiografsal.OpretForestilling(dato, tidspunkt);
             
@@ -53,8 +55,11 @@ namespace MaxiBioWindowsApplication
 
         private void btnFindForestilling_Click(object sender, EventArgs e)
         {
-            int dato = int.Parse(txtDato.Text);
-            int tidspunkt = int.Parse(txtTidspunkt.Text);
+            if (!int.TryParse(txtDato.Text, out int dato) || !int.TryParse(txtTidspunkt.Text, out int tidspunkt))
+            {
+                MessageBox.Show("Dato og tidspunkt skal være tal");
+                return;
+            }
 
             // A miss sets the current screening to null, so a later Ret shows the warning instead
             // of editing the previous one.
@@ -71,8 +76,11 @@ namespace MaxiBioWindowsApplication
             }
             else
             {
-                int dato = int.Parse(txtDato.Text);
-                int tidspunkt = int.Parse(txtTidspunkt.Text);
+                if (!int.TryParse(txtDato.Text, out int dato) || !int.TryParse(txtTidspunkt.Text, out int tidspunkt))
+                {
+                    MessageBox.Show("Dato og tidspunkt skal være tal");
+                    return;
+                }
 
                 // Writes straight to the shared object, so lists and searches in the auditorium
                 // see the new values at once.

@@ -189,11 +189,14 @@ namespace MaxiBioWindowsApplication
 
         private void lbxBiografer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SelectedItem is null when the selection is cleared, so the form can open with a null
-            // cinema.
+            // SelectedItem is null when the selection is cleared, as a refill of the list does, and
+            // then no form opens.
             Biograf valgtBiograf = lbxBiografer.SelectedItem as Biograf;
-            BiografForm nyBiografForm = new BiografForm(aktuelMaxiBio, valgtBiograf);
-            nyBiografForm.ShowDialog();
+            if (valgtBiograf != null)
+            {
+                BiografForm nyBiografForm = new BiografForm(aktuelMaxiBio, valgtBiograf);
+                nyBiografForm.ShowDialog();
+            }
         }
 
         private void biografToolStripMenuItem_Click(object sender, EventArgs e)

@@ -31,6 +31,10 @@ namespace MaxiBioWindowsApplication.Tests
             Biograf biograf = LandsbyBio();
             using (BioGrafSalForm form = VistForm(biograf))
             {
+                Udfyld(form, "Sal 3", true, "");
+                Assert.Equal("Antal pladser skal være et tal", Besked(() => Kontrol<Button>(form, "btnOpretSal").PerformClick()));
+                Assert.Equal(2, biograf.HentAlleBiografsale().Length);
+
                 Udfyld(form, "Sal 3", true, "40");
                 Kontrol<Button>(form, "btnOpretSal").PerformClick();
                 Assert.Equal("Sal 3; thx; 40", biograf.HentAlleBiografsale()[2].ToString());
@@ -67,6 +71,10 @@ namespace MaxiBioWindowsApplication.Tests
 
                 Udfyld(form, "Sal 2", false, "");
                 Kontrol<Button>(form, "btnFindSal").PerformClick();
+                Udfyld(form, "Lille sal", true, "seksten");
+                Assert.Equal("Antal pladser skal være et tal", Besked(() => Kontrol<Button>(form, "BtnRetSal").PerformClick()));
+                Assert.Equal("Sal 2;15", biograf.HentAlleBiografsale()[1].ToString());
+
                 Udfyld(form, "Lille sal", true, "16");
                 Kontrol<Button>(form, "BtnRetSal").PerformClick();
                 Assert.Equal("Lille sal; thx; 16", biograf.HentAlleBiografsale()[1].ToString());
@@ -76,6 +84,18 @@ namespace MaxiBioWindowsApplication.Tests
                 Besked(() => Kontrol<Button>(form, "btnFindSal").PerformClick());
                 Assert.Equal("Find først en sal", Besked(() => Kontrol<Button>(form, "BtnRetSal").PerformClick()));
                 Assert.Equal("Lille sal; thx; 16", biograf.HentAlleBiografsale()[1].ToString());
+            }
+        }
+
+        [Fact]
+        public void UdenBiografOgSal_BederKnapperneOmDemFørst()
+        {
+            using (BioGrafSalForm form = VistForm(null))
+            {
+                Udfyld(form, "Sal 1", false, "10");
+                Assert.Equal("Find først en biograf", Besked(() => Kontrol<Button>(form, "btnOpretSal").PerformClick()));
+                Assert.Equal("Find først en biograf", Besked(() => Kontrol<Button>(form, "btnFindSal").PerformClick()));
+                Assert.Equal("Find først en sal", Besked(() => Kontrol<Button>(form, "btnTilForestillinger").PerformClick()));
             }
         }
 

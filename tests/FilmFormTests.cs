@@ -28,6 +28,11 @@ namespace MaxiBioWindowsApplication.Tests
         {
             using (FilmForm form = VistFormMedFilm())
             {
+                Kontrol<TextBox>(form, "txtFilmVarighed").Text = "";
+                Assert.Equal("Varighed skal være et tal", Besked(() => Klik(form, "btnOpretFilm")));
+                Assert.Equal("Varighed skal være et tal", Besked(() => Klik(form, "btnRetFilm")));
+                Kontrol<TextBox>(form, "txtFilmVarighed").Text = "120";
+
                 Film[] film = Felt<MaxiBio>(form, "aktuelMaxibio").HentAlleFilm();
                 Assert.Equal("Mad med mennesker;Komik;120;thx", Assert.Single(film).ToString());
 

@@ -28,8 +28,11 @@ namespace MaxiBioWindowsApplication.Tests
             {
                 Klik(form, "btnOpretForestilling", "20071013", "2000");
                 Klik(form, "btnOpretForestilling", "20071014", "1800");
+                Assert.Equal("Dato og tidspunkt skal være tal", Besked(() => Klik(form, "btnOpretForestilling", "20071015", "")));
+                Assert.Equal("Dato og tidspunkt skal være tal", Besked(() => Klik(form, "btnFindForestilling", "i morgen", "2000")));
 
                 Klik(form, "btnFindForestilling", "20071013", "2000");
+                Assert.Equal("Dato og tidspunkt skal være tal", Besked(() => Klik(form, "btnRetForestilling", "20071013", "")));
                 Klik(form, "btnRetForestilling", "20071013", "2100");
 
                 Assert.Equal("20071013;2100", sal.HentAlleForestillinger()[0].ToString());

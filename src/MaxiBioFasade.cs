@@ -50,32 +50,32 @@ namespace MaxiBioWindowsApplication
             Biografsal salC1 = b3.OpretBiografsal("Biosalen", true, 55);
 
             // 21 showings in all: 8 in salA1, 5 in salA2 and 2 in each other room.
-            Forestilling bt1 = salA1.OpretForestilling(20071010, 830, f1);
+            Forestilling fo1 = salA1.OpretForestilling(20071010, 830, f1);
             Forestilling fo2 = salA1.OpretForestilling(20071010, 845, f1);
-            Forestilling bt3 = salA1.OpretForestilling(20071010, 900, f1);
+            Forestilling fo3 = salA1.OpretForestilling(20071010, 900, f1);
             Forestilling fo4 = salA1.OpretForestilling(20071010, 915, f1);
-            Forestilling bt5 = salA1.OpretForestilling(20071010, 1400, f1);
+            Forestilling fo5 = salA1.OpretForestilling(20071010, 1400, f1);
             Forestilling fo6 = salA1.OpretForestilling(20071010, 1415, f1);
-            Forestilling bt7 = salA1.OpretForestilling(20071010, 1430, f1);
-            Forestilling bt8 = salA1.OpretForestilling(20071010, 1445, f2);
+            Forestilling fo7 = salA1.OpretForestilling(20071010, 1430, f1);
+            Forestilling fo8 = salA1.OpretForestilling(20071010, 1445, f2);
 
-            Forestilling fo1 = salA2.OpretForestilling(20071010, 1400, f1);
-            Forestilling bt2 = salA2.OpretForestilling(20071011, 1400, f1);
-            Forestilling fo3 = salA2.OpretForestilling(20071011, 1800, f2);
-            Forestilling bt4 = salA2.OpretForestilling(20071012, 1400, f1);
-            Forestilling fo5 = salA2.OpretForestilling(20071012, 1800, f2);
+            Forestilling fo9 = salA2.OpretForestilling(20071010, 1400, f1);
+            Forestilling fo10 = salA2.OpretForestilling(20071011, 1400, f1);
+            Forestilling fo11 = salA2.OpretForestilling(20071011, 1800, f2);
+            Forestilling fo12 = salA2.OpretForestilling(20071012, 1400, f1);
+            Forestilling fo13 = salA2.OpretForestilling(20071012, 1800, f2);
 
-            Forestilling fo7 = salA3.OpretForestilling(20071010, 1800, f1);
-            Forestilling bt6 = salA3.OpretForestilling(20071010, 1815, f3);
+            Forestilling fo14 = salA3.OpretForestilling(20071010, 1800, f1);
+            Forestilling fo15 = salA3.OpretForestilling(20071010, 1815, f3);
 
-            Forestilling bt9 = salB1.OpretForestilling(20071010, 1800, f2);
-            Forestilling fo9 = salB1.OpretForestilling(20071011, 1800, f2);
+            Forestilling fo16 = salB1.OpretForestilling(20071010, 1800, f2);
+            Forestilling fo17 = salB1.OpretForestilling(20071011, 1800, f2);
 
-            Forestilling bt10 = salB2.OpretForestilling(20071010, 1900, f3);
-            Forestilling fo10 = salB2.OpretForestilling(20071011, 1900, f3);
+            Forestilling fo18 = salB2.OpretForestilling(20071010, 1900, f3);
+            Forestilling fo19 = salB2.OpretForestilling(20071011, 1900, f3);
 
-            Forestilling bt11 = salC1.OpretForestilling(20071010, 1600, f2);
-            Forestilling fo11 = salC1.OpretForestilling(20071010, 1600, f3);
+            Forestilling fo20 = salC1.OpretForestilling(20071010, 1600, f2);
+            Forestilling fo21 = salC1.OpretForestilling(20071010, 1600, f3);
         }
     }
 }

@@ -233,8 +233,7 @@ namespace MaxiBioWindowsApplication
             // ShowDialog blocks until the picker closes, so the selection is read only after the
             // user is done.
             nyValgListBoxForm.ShowDialog();
-            object resultat = nyValgListBoxForm.GetSelectedItem();
-            Biograf valgtBiograf = resultat as Biograf;
+            Biograf valgtBiograf = nyValgListBoxForm.GetSelectedItem() as Biograf;
             // Closing the picker without choosing a cinema gives a null result, and then no form
             // opens.
             if (valgtBiograf != null)
